@@ -1,0 +1,28 @@
+using Newtonsoft.Json;
+using UnityEngine;
+
+namespace BrivaRix.NorveBex.Common
+{
+    public class TextStyleInfo
+    {
+       
+
+        public string Key { get; set; }
+
+        public int FontSize { get; set; }
+
+        public string FontPath { get; set; }
+
+        public int FontStyleIndex{ get; set; }
+
+       
+        /// <summary>
+        /// Cast to TextAnchor, so the default 4 gives MiddleCenter when the config omits it.
+        /// </summary>
+        public int TextAnchorIndex = 4;
+
+        public Vector4 Colors { get; set; }
+
+        public int FontBastStyleId { get; set; }
+    }
+}

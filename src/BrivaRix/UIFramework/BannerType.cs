@@ -1,0 +1,11 @@
+namespace BrivaRix.UIFramework
+{
+    /// <summary>
+    /// Screen edge where a banner sits.
+    /// </summary>
+    public enum BannerType
+    {
+        Top,
+        Bottom
+    }
+}
