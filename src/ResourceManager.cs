@@ -127,7 +127,8 @@ public class ResourceManager
                 TextAnchor = (TextAnchor) textStyleInfoList[i].TextAnchorIndex,
                 FontColor = new Color(textStyleInfoList[i].Colors.x, textStyleInfoList[i].Colors.y,
                     textStyleInfoList[i].Colors.z, textStyleInfoList[i].Colors.w),
-                TextFont = GetFontByKey(GetObjectPath(textStyleInfoList[i].FontPath))
+                TextFont = GetFontByKey(GetObjectPath(textStyleInfoList[i].FontPath)),
+                FontBastStyleId = textStyleInfoList[i].FontBastStyleId
             });
         }
        return dataDic;

@@ -1,0 +1,9 @@
+namespace BrivaRix.UIFramework
+{
+    /// <summary>
+    /// Data handed to a window through WindowData.UIData.
+    /// </summary>
+    public interface IUIData
+    {
+    }
+}
