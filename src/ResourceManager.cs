@@ -135,10 +135,16 @@ public class ResourceManager
     }
 
     /// <summary>
-    /// Caches by path, including a null result, so a missing font is loaded only once.
+    /// Caches by path, including a null result, so a missing font is loaded only once. A null path
+    /// (no Resources folder in the font path) gives no font.
     /// </summary>
     private static Font GetFontByKey(string keyPath)
     {
+        if (null == keyPath)
+        {
+            return null;
+        }
+
         if (DictinoaryFont.ContainsKey(keyPath))
         {
             return DictinoaryFont[keyPath];

@@ -35,7 +35,8 @@ public class ResourcesFixture : IDisposable
         Write("Font/fontstyle.json",
             "[{\"Key\":\"title\",\"FontSize\":32,\"FontPath\":\"Assets/Resources/Font/main.ttf\"," +
             "\"Colors\":{\"x\":1,\"y\":0.5,\"z\":0,\"w\":1},\"FontBastStyleId\":7}," +
-            "{\"Key\":\"nomessage\",\"FontSize\":10,\"FontPath\":\"Assets/Resources/Font/main.ttf\"}]");
+            "{\"Key\":\"nomessage\",\"FontSize\":10,\"FontPath\":\"Assets/Resources/Font/main.ttf\"}," +
+            "{\"Key\":\"nofolder\",\"FontSize\":10,\"FontPath\":\"Font/main.ttf\"}]");
         foreach (var asset in new[] { "Sprites/icon.png", "Audio/click.mp3", "Effects/spark.prefab", "Font/main.ttf",
                      "UIPrefabs/TopTipsUI/TopTipsUI.prefab" })
         {
@@ -90,6 +91,7 @@ public class ResourceManagerInitTests : IClassFixture<ResourcesFixture>
         Assert.Equal(TextAnchor.MiddleCenter, title.TextAnchor);
         Assert.Null(ResourceManager.TextDataPool["nomessage"].Value);
         Assert.False(ResourceManager.TextDataPool.ContainsKey("orphan"));
+        Assert.Null(ResourceManager.TextDataPool["nofolder"].TextFont);
     }
 
     [Fact]
