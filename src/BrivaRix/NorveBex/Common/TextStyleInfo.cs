@@ -17,9 +17,9 @@ namespace BrivaRix.NorveBex.Common
 
        
         /// <summary>
-        /// Cast to TextAnchor, so the default 4 gives MiddleCenter when the config omits it.
+        /// Cast to TextAnchor, so the default gives MiddleCenter when the config omits it.
         /// </summary>
-        public int TextAnchorIndex = 4;
+        public int TextAnchorIndex = (int) TextAnchor.MiddleCenter;
 
         public Vector4 Colors { get; set; }
 
