@@ -113,7 +113,6 @@ public class ResourceManager
         Dictionary<string, TextData> dataDic = new Dictionary<string, TextData>();
         var textMessageList = FileHelper.LoadConfig<TextMessage>(messagePath);
         var textStyleInfoList = FileHelper.LoadConfig<TextStyleInfo>(stylePath);
-        List<TextData> textDataList = new List<TextData>();
         for (int i = 0; i < textStyleInfoList.Count; i++)
         {
             dataDic.Add(textStyleInfoList[i].Key, new TextData()
@@ -170,7 +169,6 @@ public class ResourceManager
 
         // Only the first "Resources/" in the path counts.
         int index = fullPath.IndexOf(EndFilePath) + EndFilePath.Length;
-        var temp =  fullPath.Substring(index, (fullPath.Length - 1) - index);
-        return temp?.Split('.')[0];
+        return fullPath.Substring(index, (fullPath.Length - 1) - index).Split('.')[0];
     }
 }
